@@ -118,7 +118,7 @@ namespace XamlHost
                 }
                 return System.Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
             }
-            catch (Exception e) when (e is ArgumentException || e is FormatException || e is InvalidCastException || e is OverflowException)
+            catch (Exception e) when (e is ArgumentException || e is FormatException || e is InvalidCastException || e is OverflowException || e is NotImplementedException)
             {
                 throw new LoadException(element, member.Name, "cannot convert '" + text + "' to " + member.Type.FullName);
             }
@@ -131,7 +131,15 @@ namespace XamlHost
                 object collection = member.GetValue(instance);
                 foreach (XElement child in children)
                 {
-                    member.Type.AddToVector(collection, Load(child));
+                    object item = Load(child);
+                    try
+                    {
+                        member.Type.AddToVector(collection, item);
+                    }
+                    catch (InvalidCastException e)
+                    {
+                        throw new LoadException(element, member.Name, e.Message);
+                    }
                 }
                 Record(instance, member);
             }
@@ -151,7 +159,7 @@ namespace XamlHost
             {
                 member.SetValue(instance, value);
             }
-            catch (InvalidOperationException e)
+            catch (Exception e) when (e is InvalidOperationException || e is InvalidCastException)
             {
                 throw new LoadException(element, member.Name, e.Message);
             }
