@@ -111,7 +111,7 @@ namespace MELSADEX.Tests
         [Fact]
         public void Every_name_and_member_that_the_generated_code_uses_resolves()
         {
-            string members = ReadSource("MELSADEX.MELSADEX_Windows_XamlTypeInfo_g.cs");
+            string members = ReadSource("XamlTypeInfo.Members.g.cs");
             MatchCollection cases = Regex.Matches(members, "case \"[^\"]+\":\\s+xamlUserType = [^\"]+\"(?<owner>[^\"]+)\"\\);\\s+xamlMember = [^\"]+\"(?<name>[^\"]+)\", \"(?<type>[^\"]+)\"");
             Assert.Equal(169, cases.Count);
             foreach (Match c in cases)
@@ -145,13 +145,13 @@ namespace MELSADEX.Tests
                 Assert.IsType(type.UnderlyingType, instance);
                 created++;
             }
-            Assert.Equal(Regex.Matches(ReadSource("XamlTypeInfo.g.cs"), "Activator = Activate_").Count, created);
+            Assert.Equal(Regex.Matches(ReadSource("XamlTypeInfo.Types.g.cs"), "Activator = Activate_").Count, created);
         }
 
         // Every type that the generated code names, and every type of the app and the stand-ins that the provider knows.
         private IEnumerable<IXamlType> KnownTypes()
         {
-            string source = ReadSource("XamlTypeInfo.g.cs") + ReadSource("MELSADEX.MELSADEX_Windows_XamlTypeInfo_g.cs");
+            string source = ReadSource("XamlTypeInfo.Types.g.cs") + ReadSource("XamlTypeInfo.Members.g.cs");
             IEnumerable<IXamlType> named = Regex.Matches(source, "(?:GetXamlTypeByName\\(|XamlMember\\(this, \"[^\"]+\", )\"([^\"]+)\"")
                 .Select(m => provider.GetXamlType(m.Groups[1].Value));
             Assert.DoesNotContain(null, named);
