@@ -84,7 +84,6 @@ namespace Windows.UI.Xaml.Markup
         IXamlType Type { get; }
         IXamlType TargetType { get; }
         bool IsAttachable { get; }
-        bool IsDependencyProperty { get; }
         bool IsReadOnly { get; }
         object GetValue(object instance);
         void SetValue(object instance, object value);
